@@ -34,8 +34,6 @@ namespace MonopolyGame
             result1 = rnd.Next(1, 7);
             result2 = rnd.Next(1, 7);
 
-            int f = result1 + result2;
-
             try
 			{
 				  // The file is overwritten on each roll, so it only ever holds the latest sum.
@@ -45,7 +43,7 @@ namespace MonopolyGame
 			}
 			catch(Exception e)
 			{}
-            return f;
+            return result1 + result2;
 			
         }
 
