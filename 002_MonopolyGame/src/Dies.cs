@@ -7,13 +7,13 @@ namespace MonopolyGame
     {
         static Random rnd;
         int t;
-        int d;
-        int e;
+        int die1;
+        int die2;
 
 
         public int result11 { get { return t; } set { t = value; } }
-        public int result1 { get { return d; } private set { d = value; } }
-        public int result2 { get { return e; } private set { e = value; } }
+        public int result1 { get { return die1; } private set { die1 = value; } }
+        public int result2 { get { return die2; } private set { die2 = value; } }
 
 
         /***PUBLIC METHODS***/
